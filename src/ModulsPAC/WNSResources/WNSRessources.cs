@@ -747,11 +747,11 @@ namespace WNSResources
             ci++;
             buf[ci] = "Pro";
             ci++;
+            buf[ci] = "";
+            ci++;
+            buf[ci] = "";
+            ci++;
             buf[ci] = "ERROR :";
-            ci++;
-            buf[ci] = "";
-            ci++;
-            buf[ci] = "";
             ci++;
             buf[ci] = "El modo de nm_dossier_a_verrouiller archivo bloqueado no es accesible en leer y escribir. Si el archivo está en uso, cierre la aplicación que se utiliza.";
             ci++;

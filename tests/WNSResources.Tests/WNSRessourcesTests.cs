@@ -1,4 +1,3 @@
-using WNSResources;
 using Xunit;
 
 namespace WNSResources.Tests

@@ -1350,7 +1350,7 @@ namespace WNSResources
 
         public string GetRessource(int num_res) // On charge une valeur dans une des variables affichables
         {
-            if (num_res >= 0 && num_res < 161)
+            if (num_res >= 0 && num_res < buf.Length)
             {
                 return buf[num_res];
             }
